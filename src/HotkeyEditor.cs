@@ -49,21 +49,21 @@ namespace TrayAutoSave {
         /// </summary>
         private void HotkeyEditor_KeyDown(object sender, KeyEventArgs e) {
             m_CurKey = e;
-            string m_HtkText = null;
+            string sHotkeyText = null;
                 if(e.Control) {
-                    m_HtkText += "Ctrl + ";
+                    sHotkeyText += "Ctrl + ";
                 }
                 if(e.Shift) {
-                    m_HtkText += "Shift + ";
+                    sHotkeyText += "Shift + ";
                 }
                 if(e.Alt) {
-                    m_HtkText += "Alt + ";
+                    sHotkeyText += "Alt + ";
                 }
                 if(e.KeyCode.ToString() != "ControlKey" && e.KeyCode.ToString() != "ShiftKey" && e.KeyCode.ToString() != "Menu") {
-                    m_HtkText += e.KeyCode.ToString();
+                    sHotkeyText += e.KeyCode.ToString();
                 }
-            m_HotkeyText = m_HtkText;
-            LabelHotkey.Text = m_HtkText;
+            m_HotkeyText = sHotkeyText;
+            LabelHotkey.Text = sHotkeyText;
         }
 
 
