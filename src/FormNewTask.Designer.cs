@@ -215,6 +215,7 @@ namespace TrayAutoSave {
             this.DataGridViewProcesses.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.DataGridViewProcesses.Size = new System.Drawing.Size(443, 222);
             this.DataGridViewProcesses.TabIndex = 1;
+            this.DataGridViewProcesses.Scroll += new System.Windows.Forms.ScrollEventHandler(this.DataGridViewProcesses_Scroll);
             // 
             // ColumnProcessName
             // 

@@ -1,4 +1,6 @@
+using System.Diagnostics;
 using System.Globalization;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -83,6 +85,25 @@ namespace TrayAutoSave.Tests {
                 Assert.Equal(parMessage, AddTask(Form, parTab, parFile, Keys.None, out StayedOpen));
                 Assert.True(StayedOpen);
                 Assert.Null(Form.NewTaskItem);
+            }
+        }
+
+        /// <summary>
+        /// Scrolling the grid skips the next refresh of the process list, and only that one; on
+        /// Linux a refresh that runs leaves the list empty.
+        /// </summary>
+        [Fact]
+        public void ScrollingSkipsOneRefresh() {
+            using(FormNewTask Form = new FormNewTask()) {
+                DataGridView Grid = (DataGridView)Ui.Find(Form, "DataGridViewProcesses");
+                SortableBindingList<ProcessListItem> List = (SortableBindingList<ProcessListItem>)((BindingSource)Grid.DataSource).DataSource;
+                List.Add(new ProcessListItem(Process.GetCurrentProcess()));
+                MethodInfo UpdateProcessList = typeof(FormNewTask).GetMethod("UpdateProcessList", BindingFlags.NonPublic | BindingFlags.Instance);
+                typeof(DataGridView).GetMethod("OnScroll", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Grid, new object[] { new ScrollEventArgs(ScrollEventType.SmallIncrement, 1) });
+                UpdateProcessList.Invoke(Form, null);
+                Assert.Single(List);
+                UpdateProcessList.Invoke(Form, null);
+                Assert.Empty(List);
             }
         }
 
